@@ -1,4 +1,3 @@
-// The start: plays the engine's part for one frame of the level.
 using UnityEngine;
 public static class Level
 {

@@ -23,7 +23,7 @@ public Save_score saves;
      if(second_parked) {
               
          if(!car_parked)
-         {if(saves.people_on)
+         {if(saves.people_on&&!saves.level_failed)
              
          {
                 // The car must be nearly still, under 1 unit per second, before the level counts

@@ -1,6 +1,5 @@
-// Stand-in for the SidarLoadingScreen asset: its screen is a console line.
+// Stand-in for the SidarLoadingScreen asset.
 namespace SidarLoadingScreen;
-
 public class LoadingScreen
 {
     public static LoadingScreen Instance = new();

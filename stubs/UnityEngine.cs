@@ -1,7 +1,6 @@
 // Stand-in for the Unity engine: what the script and the start use.
 using System.Reflection;
 namespace UnityEngine;
-
 public class Object
 {
     public string name;

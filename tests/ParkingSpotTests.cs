@@ -28,7 +28,9 @@ public class ParkingSpotTests
         var spot = Level.Load();
         spot.SendMessage("OnTriggerStay", new Collider { tag = "ter" });
         Assert.False(spot.saves.level_failed);
+        spot.SendMessage("OnTriggerStay", new Collider { name = "second" });
         spot.SendMessage("OnTriggerStay", new Collider { name = "wall" });
+        spot.SendMessage("Update");
         Assert.True(spot.saves.level_failed);
         Assert.Equal(0, Time.timeScale);
     }
